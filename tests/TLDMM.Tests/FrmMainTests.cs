@@ -11,8 +11,8 @@ namespace TLDMM.Tests {
         public FrmMainTests() {
             // Každý test začíná bez uložených nastavení (Mono: LocalApplicationData/firma/TLDMM.Tests_*/user.config)
             string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            foreach (string company in Directory.GetDirectories(data))
-                foreach (string dir in Directory.GetDirectories(company, "TLDMM.Tests_*")) Directory.Delete(dir, true);
+            foreach (DirectoryInfo company in Directory.CreateDirectory(data).GetDirectories())
+                foreach (DirectoryInfo dir in company.GetDirectories("TLDMM.Tests_*")) dir.Delete(true);
         }
 
         [Fact]
