@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -23,7 +24,7 @@ namespace TLDMM.Tests {
                 GridItem root = grid.SelectedGridItem;
                 while (root.Parent != null) root = root.Parent;
                 var items = root.GridItems.Cast<GridItem>().SelectMany(c => c.GridItems.Cast<GridItem>()).ToList();
-                Assert.Equal(Settings.Default.Properties.Cast<System.Configuration.SettingsProperty>().Select(p => p.Name).OrderBy(n => n),
+                Assert.Equal(Settings.Default.Properties.Cast<SettingsProperty>().Select(p => p.Name).OrderBy(n => n),
                     items.Select(i => i.Label).OrderBy(n => n));
                 Assert.All(items, i => Assert.Equal(Settings.Default[i.Label], i.Value));
                 Assert.Equal("TLDMM", form.Text);
